@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using VistaScanLib;
 using INIUtilities;
 
 namespace ConfigUtils {

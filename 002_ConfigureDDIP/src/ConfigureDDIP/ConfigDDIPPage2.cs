@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using INIUtilities;
-using VistaScanLib;
 using Aero;
 using Aero.Wizard;
 using ConfigUtils;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Aero;
 using Aero.Wizard;
 using INIUtilities;
-using VistaScanLib;
 using ConfigUtils;
 
 namespace ConfigureDDIP
