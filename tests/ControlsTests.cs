@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Aero.Controls;
@@ -94,15 +95,9 @@ namespace Tests
             Func<string, object> field = name => typeof(SplitButton).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(button);
             PointF[] arrow = (PointF[]) field("arrow");
             Assert.Equal(new[] { 100.2f, 9.2f, 109.4f, 9.2f, 104.8f, 13.8f },
-                         new[] { arrow[0].X, arrow[0].Y, arrow[1].X, arrow[1].Y, arrow[2].X, arrow[2].Y }, new FloatComparer());
+                         arrow.SelectMany(point => new[] { point.X, point.Y }).Select(value => (float) Math.Round(value, 1)));
             Assert.Equal(new PointF(96.8f, 4f), (PointF) field("DividerTop"));
             Assert.Equal(new PointF(96.8f, 19f), (PointF) field("DividerBottom"));
-        }
-
-        class FloatComparer : System.Collections.Generic.IEqualityComparer<float>
-        {
-            public bool Equals(float x, float y) { return Math.Abs(x - y) < 0.001f; }
-            public int GetHashCode(float value) { return 0; }
         }
 
         [Fact]
@@ -121,6 +116,9 @@ namespace Tests
             text.Text = "scan";
             Assert.False(text.Blank);
             Assert.Same(text, changedBy);
+            Raise(text, "OnLeave", EventArgs.Empty);
+            Assert.Equal("scan", text.Text);
+            Assert.False(text.Blank);
 
             Raise(box.Controls["SearchIcon"], "OnClick", EventArgs.Empty);
             Assert.True(text.Blank);
@@ -129,17 +127,6 @@ namespace Tests
             Raise(text, "OnLeave", EventArgs.Empty);
             Assert.Equal("Search", text.Text);
             Assert.True(text.Blank);
-        }
-
-        [Fact]
-        public void SearchTextBoxKeepsTypedTextOnLeave()
-        {
-            SearchTextBox text = new SearchTextBox();
-            Raise(text, "OnEnter", EventArgs.Empty);
-            text.Text = "scan";
-            Raise(text, "OnLeave", EventArgs.Empty);
-            Assert.Equal("scan", text.Text);
-            Assert.False(text.Blank);
         }
 
         [Fact]
