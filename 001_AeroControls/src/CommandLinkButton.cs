@@ -192,19 +192,23 @@ namespace Aero.Controls
                 // The 11-point caption and 8-point note start at x 30, just right of the icon
                 // drawn at x 5.
                 pevent.Graphics.DrawImage((_shield) ? Resources.xp_shield : Resources.xp_arrow, new Point(5, 15));
-                pevent.Graphics.DrawString(Text,
-                                           new Font(Font.FontFamily, 11, FontStyle.Regular),
-                                           (Enabled)
-                                               ? SystemBrushes.ControlText
-                                               : SystemBrushes.GrayText,
-                                           new PointF(30, 15));
-                //Draw the note
-                pevent.Graphics.DrawString(Note,
-                                           new Font(Font.FontFamily, 8, FontStyle.Regular),
-                                           (Enabled)
-                                               ? SystemBrushes.ControlText
-                                               : SystemBrushes.GrayText,
-                                           new PointF(30, 35));
+                using (Font CaptionFont = new Font(Font.FontFamily, 11, FontStyle.Regular))
+                using (Font NoteFont = new Font(Font.FontFamily, 8, FontStyle.Regular))
+                {
+                    pevent.Graphics.DrawString(Text,
+                                               CaptionFont,
+                                               (Enabled)
+                                                   ? SystemBrushes.ControlText
+                                                   : SystemBrushes.GrayText,
+                                               new PointF(30, 15));
+                    //Draw the note
+                    pevent.Graphics.DrawString(Note,
+                                               NoteFont,
+                                               (Enabled)
+                                                   ? SystemBrushes.ControlText
+                                                   : SystemBrushes.GrayText,
+                                               new PointF(30, 35));
+                }
             }
             else base.OnPaint(pevent);
         }
