@@ -121,6 +121,8 @@ namespace Aero.Controls
 				{
 					components.Dispose();
 				}
+				hintfont.Dispose();
+				searchfont.Dispose();
 			}
 			base.Dispose( disposing );
 		}
