@@ -85,6 +85,7 @@ namespace ConfigUtils {
             names.Add(PrimaryIniFile);
             foreach (string s in ATKey.GetValueNames()) 
                 names.Add(s);
+            ATKey.Close();
             return names;
         }
 
