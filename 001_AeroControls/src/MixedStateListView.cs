@@ -13,11 +13,14 @@ namespace Aero.Controls
         {
             Bitmap Mixed = new Bitmap(16, 16);
             // Each glyph is drawn 3 pixels down inside a 16x16 bitmap.
-            CheckBoxRenderer.DrawCheckBox(Graphics.FromImage(Mixed), new Point(0,3), CheckBoxState.MixedNormal);
+            using (Graphics g = Graphics.FromImage(Mixed))
+                CheckBoxRenderer.DrawCheckBox(g, new Point(0,3), CheckBoxState.MixedNormal);
             Bitmap Unchecked = new Bitmap(16, 16);
-            CheckBoxRenderer.DrawCheckBox(Graphics.FromImage(Unchecked), new Point(0, 3), CheckBoxState.UncheckedNormal);
+            using (Graphics g = Graphics.FromImage(Unchecked))
+                CheckBoxRenderer.DrawCheckBox(g, new Point(0, 3), CheckBoxState.UncheckedNormal);
             Bitmap Checked = new Bitmap(16, 16);
-            CheckBoxRenderer.DrawCheckBox(Graphics.FromImage(Checked), new Point(0, 3), CheckBoxState.CheckedNormal);
+            using (Graphics g = Graphics.FromImage(Checked))
+                CheckBoxRenderer.DrawCheckBox(g, new Point(0, 3), CheckBoxState.CheckedNormal);
 
             // OnClick compares ImageKey against these keys.
             CheckStates.Images.Add("mixed", Mixed);
