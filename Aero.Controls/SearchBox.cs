@@ -17,7 +17,7 @@ namespace Aero.Controls
         /// <summary>
         /// Starts as an empty handler so it can be invoked without a null check.
         /// </summary>
-        private EventHandler tc = (sender, e) => { };
+        private EventHandler textChangedHandlers = (sender, e) => { };
         #endregion
 
         #region Public Properties
@@ -46,8 +46,8 @@ namespace Aero.Controls
         /// </summary>
         public event EventHandler textChanged
         {
-            add { tc += value; }
-            remove { tc -= value; }
+            add { textChangedHandlers += value; }
+            remove { textChangedHandlers -= value; }
         }
         #endregion
 
@@ -80,7 +80,7 @@ namespace Aero.Controls
             SearchIcon.Click += SearchIcon_Click;
             // The inner TextChanged fires only when SearchTextBox is not ignoring changes, so hint
             // swaps never reach subscribers.
-            SearchTextBox.TextChanged += (sender, e) => { tc(sender, e); };
+            SearchTextBox.TextChanged += (sender, e) => { textChangedHandlers(sender, e); };
 		}
         void SearchTextBox_OnStatusChange(bool Blank)
         {
@@ -104,7 +104,7 @@ namespace Aero.Controls
             SearchTextBox.OnStatusChange += SearchTextBox_OnStatusChange;
             //Clear search on click
             SearchIcon.Click += SearchIcon_Click;
-            SearchTextBox.TextChanged += (sender, e) => { tc(sender, e); };
+            SearchTextBox.TextChanged += (sender, e) => { textChangedHandlers(sender, e); };
         }
         #endregion
 
