@@ -166,11 +166,11 @@ namespace Aero.Controls
             {
                 // CreateParams is read when the handle is created, so the command link bit applies
                 // only to windows created afterwards.
-                CreateParams Start = base.CreateParams;
+                CreateParams Params = base.CreateParams;
                 //Dont enable for XP
                 if (Environment.OSVersion.Version.Major >= 6)
-                    Start.Style |= Unmanaged.Values.ButtonStyle.CommandLink;
-                return Start;
+                    Params.Style |= Unmanaged.Values.ButtonStyle.CommandLink;
+                return Params;
             }
         }
         #endregion
